@@ -39,8 +39,8 @@ namespace Service {
     static readonly grpc::Marshaller<global::Service.GetResponseResponse> __Marshaller_service_GetResponseResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.GetResponseResponse.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::Service.FinishSessionRequest> __Marshaller_service_FinishSessionRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.FinishSessionRequest.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::Service.FinishSessionResponse> __Marshaller_service_FinishSessionResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.FinishSessionResponse.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Service.SendFeedbackRequest> __Marshaller_service_SendFeedbackRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.SendFeedbackRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::Service.SendFeedbackResponse> __Marshaller_service_SendFeedbackResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.SendFeedbackResponse.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Service.FeedbackRequest> __Marshaller_service_SendFeedbackRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.FeedbackRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Service.FeedbackResponse> __Marshaller_service_SendFeedbackResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.FeedbackResponse.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::Service.SetEnvironmentRequest> __Marshaller_service_SetEnvironmentRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.SetEnvironmentRequest.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::Service.SetEnvironmentResponse> __Marshaller_service_SetEnvironmentResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.SetEnvironmentResponse.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::Service.GetSessionStatusRequest> __Marshaller_service_GetSessionStatusRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, global::Service.GetSessionStatusRequest.Parser.ParseFrom);
@@ -93,7 +93,7 @@ namespace Service {
         __Marshaller_service_FinishSessionRequest,
         __Marshaller_service_FinishSessionResponse);
 
-    static readonly grpc::Method<global::Service.SendFeedbackRequest, global::Service.SendFeedbackResponse> __Method_SendFeedback = new grpc::Method<global::Service.SendFeedbackRequest, global::Service.SendFeedbackResponse>(
+    static readonly grpc::Method<global::Service.FeedbackRequest, global::Service.FeedbackResponse> __Method_SendFeedback = new grpc::Method<global::Service.FeedbackRequest, global::Service.FeedbackResponse>(
         grpc::MethodType.Unary,
         __ServiceName,
         "SendFeedback",
@@ -182,7 +182,7 @@ namespace Service {
       /// <param name="request">The request received from the client.</param>
       /// <param name="context">The context of the server-side call handler being invoked.</param>
       /// <returns>The response to send back to the client (wrapped by a task).</returns>
-      public virtual global::System.Threading.Tasks.Task<global::Service.SendFeedbackResponse> SendFeedback(global::Service.SendFeedbackRequest request, grpc::ServerCallContext context)
+      public virtual global::System.Threading.Tasks.Task<global::Service.FeedbackResponse> SendFeedback(global::Service.FeedbackRequest request, grpc::ServerCallContext context)
       {
         throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
       }
@@ -402,7 +402,7 @@ namespace Service {
       /// <param name="deadline">An optional deadline for the call. The call will be cancelled if deadline is hit.</param>
       /// <param name="cancellationToken">An optional token for canceling the call.</param>
       /// <returns>The response received from the server.</returns>
-      public virtual global::Service.SendFeedbackResponse SendFeedback(global::Service.SendFeedbackRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Service.FeedbackResponse SendFeedback(global::Service.FeedbackRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return SendFeedback(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -412,7 +412,7 @@ namespace Service {
       /// <param name="request">The request to send to the server.</param>
       /// <param name="options">The options for the call.</param>
       /// <returns>The response received from the server.</returns>
-      public virtual global::Service.SendFeedbackResponse SendFeedback(global::Service.SendFeedbackRequest request, grpc::CallOptions options)
+      public virtual global::Service.FeedbackResponse SendFeedback(global::Service.FeedbackRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_SendFeedback, null, options, request);
       }
@@ -424,7 +424,7 @@ namespace Service {
       /// <param name="deadline">An optional deadline for the call. The call will be cancelled if deadline is hit.</param>
       /// <param name="cancellationToken">An optional token for canceling the call.</param>
       /// <returns>The call object.</returns>
-      public virtual grpc::AsyncUnaryCall<global::Service.SendFeedbackResponse> SendFeedbackAsync(global::Service.SendFeedbackRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Service.FeedbackResponse> SendFeedbackAsync(global::Service.FeedbackRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return SendFeedbackAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -434,7 +434,7 @@ namespace Service {
       /// <param name="request">The request to send to the server.</param>
       /// <param name="options">The options for the call.</param>
       /// <returns>The call object.</returns>
-      public virtual grpc::AsyncUnaryCall<global::Service.SendFeedbackResponse> SendFeedbackAsync(global::Service.SendFeedbackRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Service.FeedbackResponse> SendFeedbackAsync(global::Service.FeedbackRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_SendFeedback, null, options, request);
       }
@@ -611,7 +611,7 @@ namespace Service {
       serviceBinder.AddMethod(__Method_ProcessAudio, serviceImpl == null ? null : new grpc::ClientStreamingServerMethod<global::Service.ProcessAudioRequest, global::Service.ProcessAudioResponse>(serviceImpl.ProcessAudio));
       serviceBinder.AddMethod(__Method_GetResponse, serviceImpl == null ? null : new grpc::ServerStreamingServerMethod<global::Service.GetResponseRequest, global::Service.GetResponseResponse>(serviceImpl.GetResponse));
       serviceBinder.AddMethod(__Method_FinishSession, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Service.FinishSessionRequest, global::Service.FinishSessionResponse>(serviceImpl.FinishSession));
-      serviceBinder.AddMethod(__Method_SendFeedback, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Service.SendFeedbackRequest, global::Service.SendFeedbackResponse>(serviceImpl.SendFeedback));
+      serviceBinder.AddMethod(__Method_SendFeedback, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Service.FeedbackRequest, global::Service.FeedbackResponse>(serviceImpl.SendFeedback));
       serviceBinder.AddMethod(__Method_SetEnvironment, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Service.SetEnvironmentRequest, global::Service.SetEnvironmentResponse>(serviceImpl.SetEnvironment));
       serviceBinder.AddMethod(__Method_GetSessionStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Service.GetSessionStatusRequest, global::Service.GetSessionStatusResponse>(serviceImpl.GetSessionStatus));
       serviceBinder.AddMethod(__Method_SendUnrealLatencyMs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Service.SendUnrealLatencyMsRequest, global::Service.SendUnrealLatencyMsResponse>(serviceImpl.SendUnrealLatencyMs));
