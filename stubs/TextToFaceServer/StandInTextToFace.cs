@@ -49,12 +49,9 @@ namespace TextToFaceServer
             var session = Find(request.SessionId);
             ByteString[] audio;
             lock (session) audio = session.Audio.ToArray();
+            // With no audio, one empty chunk carries EndOfResponse alone.
+            if (audio.Length == 0) audio = new[] { ByteString.Empty };
             await responseStream.WriteAsync(new GetResponseResponse { SessionId = request.SessionId, InteractionId = Guid.NewGuid().ToString("N") });
-            if (audio.Length == 0)
-            {
-                var end = new GetResponseResponse.Types.AudioResponse { EndOfResponse = true };
-                await responseStream.WriteAsync(new GetResponseResponse { SessionId = request.SessionId, AudioResponse = end });
-            }
             for (int i = 0; i < audio.Length; i++)
             {
                 var part = new GetResponseResponse.Types.AudioResponse { AudioData = audio[i], EndOfResponse = i == audio.Length - 1 };
