@@ -50,28 +50,37 @@ public class ServiceTests : IClassFixture<StandInHost>
     }
 
     [Fact]
-    public async Task AudioSentUpComesBackInOrder()
+    public async Task AudioSentUpComesBackInOrderOncePerTurn()
     {
         var sessionId = client.InitSession(new InitSessionRequest()).SessionId;
-        var chunks = new[] { "one", "two", "three" };
-        using (var call = client.ProcessAudio())
+        async Task Send(params string[] chunks)
         {
+            using var call = client.ProcessAudio();
             foreach (var chunk in chunks)
                 await call.RequestStream.WriteAsync(new ProcessAudioRequest { SessionId = sessionId, AudioData = ByteString.CopyFromUtf8(chunk) });
             await call.RequestStream.CompleteAsync();
             await call.ResponseAsync;
         }
-
-        var responses = new List<GetResponseResponse>();
-        using (var call = client.GetResponse(new GetResponseRequest { SessionId = sessionId }))
+        async Task<List<GetResponseResponse>> Receive()
+        {
+            var responses = new List<GetResponseResponse>();
+            using var call = client.GetResponse(new GetResponseRequest { SessionId = sessionId });
             while (await call.ResponseStream.MoveNext(CancellationToken.None))
                 responses.Add(call.ResponseStream.Current);
+            return responses;
+        }
 
+        await Send("one", "two", "three");
+        var responses = await Receive();
         Assert.All(responses, r => Assert.Equal(sessionId, r.SessionId));
         Assert.NotEqual("", responses[0].InteractionId);
         var audio = responses.Skip(1).Select(r => r.AudioResponse).ToList();
-        Assert.Equal(chunks, audio.Select(a => a.AudioData.ToStringUtf8()));
+        Assert.Equal(new[] { "one", "two", "three" }, audio.Select(a => a.AudioData.ToStringUtf8()));
         Assert.Equal(new[] { false, false, true }, audio.Select(a => a.EndOfResponse));
+
+        // The next turn is answered with its own audio alone.
+        await Send("four");
+        Assert.Equal(new[] { "four" }, (await Receive()).Skip(1).Select(r => r.AudioResponse.AudioData.ToStringUtf8()));
     }
 
     [Fact]

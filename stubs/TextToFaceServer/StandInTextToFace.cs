@@ -1,6 +1,7 @@
 // A stand-in for the real TextToFace server (speech, language model, voice and lip-sync), which
 // can't be had here. It keeps sessions in memory and answers each call from what the client sent:
-// GetResponse gives back the session's own audio. It is not part of the library.
+// GetResponse gives back the audio the session sent since its last response. It is not part of
+// the library.
 using System.Collections.Concurrent;
 using Google.Protobuf;
 using Grpc.Core;
@@ -48,7 +49,8 @@ namespace TextToFaceServer
         {
             var session = Find(request.SessionId);
             ByteString[] audio;
-            lock (session) audio = session.Audio.ToArray();
+            // Each turn is answered once: the audio taken here is not sent again.
+            lock (session) { audio = session.Audio.ToArray(); session.Audio.Clear(); }
             // With no audio, one empty chunk carries EndOfResponse alone.
             if (audio.Length == 0) audio = new[] { ByteString.Empty };
             await responseStream.WriteAsync(new GetResponseResponse { SessionId = request.SessionId, InteractionId = Guid.NewGuid().ToString("N") });
