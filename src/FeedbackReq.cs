@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.Collections;
@@ -26,7 +24,7 @@ namespace Service
         private string response_ = "";
         private UnknownFieldSet _unknownFields;
 
-        private static readonly MessageParser<FeedbackRequest> _parser = new MessageParser<FeedbackRequest>((Func<FeedbackRequest>)(() => new FeedbackRequest()));
+        private static readonly MessageParser<FeedbackRequest> _parser = new MessageParser<FeedbackRequest>(() => new FeedbackRequest());
 
         public static MessageParser<FeedbackRequest> Parser => _parser;
 
@@ -90,7 +88,7 @@ namespace Service
             this.interactionId_ = other.interactionId_;
             this.characterId_ = other.characterId_;
             this.sessionId_ = other.sessionId_;
-            this.textFeedback_ = other.textFeedback_ != null ? other.textFeedback_.Clone() : (FeedbackRequest.Types.Feedback)null;
+            this.textFeedback_ = other.textFeedback_ != null ? other.textFeedback_.Clone() : null;
             this.userQuery_ = other.userQuery_;
             this.response_ = other.response_;
             this._unknownFields = UnknownFieldSet.Clone(other._unknownFields);
@@ -120,13 +118,13 @@ namespace Service
                 return false;
             // object.Equals treats two nulls as equal. A null Feedback and an empty one are
             // unequal, because the empty one is still written as tag 42 with length 0.
-            if (!object.Equals((object)this.TextFeedback, (object)other.TextFeedback))
+            if (!object.Equals(this.TextFeedback, other.TextFeedback))
                 return false;
             if (this.UserQuery != other.UserQuery)
                 return false;
             if (this.Response != other.Response)
                 return false;
-            return object.Equals((object)this._unknownFields, (object)other._unknownFields);
+            return object.Equals(this._unknownFields, other._unknownFields);
         }
 
         /// <summary>
@@ -155,7 +153,7 @@ namespace Service
 
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         /// <summary>
@@ -168,34 +166,34 @@ namespace Service
             {
                 // A tag is (field number << 3) | wire type. Here 10 = (1 << 3) | 2, a
                 // length-delimited field 1.
-                output.WriteRawTag((byte)10);
+                output.WriteRawTag(10);
                 output.WriteString(this.InteractionId);
             }
             if (this.CharacterId.Length != 0)
             {
-                output.WriteRawTag((byte)18);
+                output.WriteRawTag(18);
                 output.WriteString(this.CharacterId);
             }
             if (this.SessionId.Length != 0)
             {
-                output.WriteRawTag((byte)26);
+                output.WriteRawTag(26);
                 output.WriteString(this.SessionId);
             }
             if (this.textFeedback_ != null)
             {
                 // 42 = (5 << 3) | 2: field 5 as a length-delimited nested message. It is written
                 // whenever the reference is set, even if the message is empty.
-                output.WriteRawTag((byte)42);
-                output.WriteMessage((IMessage)this.TextFeedback);
+                output.WriteRawTag(42);
+                output.WriteMessage(this.TextFeedback);
             }
             if (this.UserQuery.Length != 0)
             {
-                output.WriteRawTag((byte)50);
+                output.WriteRawTag(50);
                 output.WriteString(this.UserQuery);
             }
             if (this.Response.Length != 0)
             {
-                output.WriteRawTag((byte)58);
+                output.WriteRawTag(58);
                 output.WriteString(this.Response);
             }
             if (this._unknownFields == null)
@@ -215,7 +213,7 @@ namespace Service
             if (this.SessionId.Length != 0)
                 num += 1 + CodedOutputStream.ComputeStringSize(this.SessionId);
             if (this.textFeedback_ != null)
-                num += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.TextFeedback);
+                num += 1 + CodedOutputStream.ComputeMessageSize(this.TextFeedback);
             if (this.UserQuery.Length != 0)
                 num += 1 + CodedOutputStream.ComputeStringSize(this.UserQuery);
             if (this.Response.Length != 0)
@@ -275,7 +273,7 @@ namespace Service
                     case 42:
                         if (this.textFeedback_ == null)
                             this.TextFeedback = new FeedbackRequest.Types.Feedback();
-                        input.ReadMessage((IMessage)this.TextFeedback);
+                        input.ReadMessage(this.TextFeedback);
                         continue;
                     case 50:
                         this.UserQuery = input.ReadString();
@@ -299,7 +297,7 @@ namespace Service
             /// </summary>
             public sealed class Feedback : IMessage<FeedbackRequest.Types.Feedback>
             {
-                private static readonly MessageParser<FeedbackRequest.Types.Feedback> _parser = new MessageParser<FeedbackRequest.Types.Feedback>((Func<FeedbackRequest.Types.Feedback>)(() => new FeedbackRequest.Types.Feedback()));
+                private static readonly MessageParser<FeedbackRequest.Types.Feedback> _parser = new MessageParser<FeedbackRequest.Types.Feedback>(() => new FeedbackRequest.Types.Feedback());
                 public const int ThumbsUpFieldNumber = 1;
                 private bool thumbsUp_;
                 public const int FeedbackTextFieldNumber = 2;
@@ -384,7 +382,7 @@ namespace Service
                         return false;
                     if (this.IsTestCase != other.IsTestCase)
                         return false;
-                    return object.Equals((object)this._unknownFields, (object)other._unknownFields);
+                    return object.Equals(this._unknownFields, other._unknownFields);
                 }
 
                 public override int GetHashCode()
@@ -408,7 +406,7 @@ namespace Service
 
                 public override string ToString()
                 {
-                    return JsonFormatter.ToDiagnosticString((IMessage)this);
+                    return JsonFormatter.ToDiagnosticString(this);
                 }
 
                 public void WriteTo(CodedOutputStream output)
@@ -417,18 +415,18 @@ namespace Service
                     // apart after a round trip.
                     if (this.ThumbsUp)
                     {
-                        output.WriteRawTag((byte)8);
+                        output.WriteRawTag(8);
                         output.WriteBool(this.ThumbsUp);
                     }
                     if (this.FeedbackText.Length != 0)
                     {
-                        output.WriteRawTag((byte)18);
+                        output.WriteRawTag(18);
                         output.WriteString(this.FeedbackText);
                     }
                     this.tags_.WriteTo(output, FeedbackRequest.Types.Feedback._repeated_tags_codec);
                     if (this.IsTestCase)
                     {
-                        output.WriteRawTag((byte)32);
+                        output.WriteRawTag(32);
                         output.WriteBool(this.IsTestCase);
                     }
                     if (this._unknownFields == null)
@@ -464,7 +462,7 @@ namespace Service
                         this.FeedbackText = other.FeedbackText;
                     // Tags are appended, not replaced. Duplicates are kept, so merging the same
                     // message twice doubles its tags.
-                    this.tags_.Add((IEnumerable<string>)other.tags_);
+                    this.tags_.Add(other.tags_);
                     if (other.IsTestCase)
                         this.IsTestCase = other.IsTestCase;
                     this._unknownFields = UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
@@ -506,7 +504,7 @@ namespace Service
     /// </summary>
     public sealed class FeedbackResponse : IMessage<FeedbackResponse>
     {
-        private static readonly MessageParser<FeedbackResponse> _parser = new MessageParser<FeedbackResponse>((Func<FeedbackResponse>)(() => new FeedbackResponse()));
+        private static readonly MessageParser<FeedbackResponse> _parser = new MessageParser<FeedbackResponse>(() => new FeedbackResponse());
         public const int FeedbackResponse_FieldNumber = 1;
         private string feedbackResponse_ = "";
         private UnknownFieldSet _unknownFields;
@@ -558,7 +556,7 @@ namespace Service
                 return true;
             if (this.FeedbackResponse_ != other.FeedbackResponse_)
                 return false;
-            return object.Equals((object)this._unknownFields, (object)other._unknownFields);
+            return object.Equals(this._unknownFields, other._unknownFields);
         }
 
         public override int GetHashCode()
@@ -573,7 +571,7 @@ namespace Service
 
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         public void WriteTo(CodedOutputStream output)
@@ -581,7 +579,7 @@ namespace Service
             if (this.FeedbackResponse_.Length != 0)
             {
                 // 10 = (1 << 3) | 2: field 1, length-delimited.
-                output.WriteRawTag((byte)10);
+                output.WriteRawTag(10);
                 output.WriteString(this.FeedbackResponse_);
             }
             if (this._unknownFields == null)
