@@ -133,22 +133,22 @@ namespace Service
         /// </summary>
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.InteractionId.Length != 0)
-                num ^= this.InteractionId.GetHashCode();
+                hash ^= this.InteractionId.GetHashCode();
             if (this.CharacterId.Length != 0)
-                num ^= this.CharacterId.GetHashCode();
+                hash ^= this.CharacterId.GetHashCode();
             if (this.SessionId.Length != 0)
-                num ^= this.SessionId.GetHashCode();
+                hash ^= this.SessionId.GetHashCode();
             if (this.textFeedback_ != null)
-                num ^= this.TextFeedback.GetHashCode();
+                hash ^= this.TextFeedback.GetHashCode();
             if (this.UserQuery.Length != 0)
-                num ^= this.UserQuery.GetHashCode();
+                hash ^= this.UserQuery.GetHashCode();
             if (this.Response.Length != 0)
-                num ^= this.Response.GetHashCode();
+                hash ^= this.Response.GetHashCode();
             if (this._unknownFields != null)
-                num ^= this._unknownFields.GetHashCode();
-            return num;
+                hash ^= this._unknownFields.GetHashCode();
+            return hash;
         }
 
         public override string ToString()
@@ -203,24 +203,24 @@ namespace Service
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // One tag byte fits every field number below 16. ComputeStringSize adds the length
             // prefix, so "abc" costs 1 + 1 + 3 = 5 bytes.
             if (this.InteractionId.Length != 0)
-                num += 1 + CodedOutputStream.ComputeStringSize(this.InteractionId);
+                size += 1 + CodedOutputStream.ComputeStringSize(this.InteractionId);
             if (this.CharacterId.Length != 0)
-                num += 1 + CodedOutputStream.ComputeStringSize(this.CharacterId);
+                size += 1 + CodedOutputStream.ComputeStringSize(this.CharacterId);
             if (this.SessionId.Length != 0)
-                num += 1 + CodedOutputStream.ComputeStringSize(this.SessionId);
+                size += 1 + CodedOutputStream.ComputeStringSize(this.SessionId);
             if (this.textFeedback_ != null)
-                num += 1 + CodedOutputStream.ComputeMessageSize(this.TextFeedback);
+                size += 1 + CodedOutputStream.ComputeMessageSize(this.TextFeedback);
             if (this.UserQuery.Length != 0)
-                num += 1 + CodedOutputStream.ComputeStringSize(this.UserQuery);
+                size += 1 + CodedOutputStream.ComputeStringSize(this.UserQuery);
             if (this.Response.Length != 0)
-                num += 1 + CodedOutputStream.ComputeStringSize(this.Response);
+                size += 1 + CodedOutputStream.ComputeStringSize(this.Response);
             if (this._unknownFields != null)
-                num += this._unknownFields.CalculateSize();
-            return num;
+                size += this._unknownFields.CalculateSize();
+            return size;
         }
 
         /// <summary>
@@ -252,12 +252,12 @@ namespace Service
 
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
+            uint tag;
             // ReadTag returns 0 at the end of the input, which ends the loop. For a repeated
             // scalar tag, the last value read wins.
-            while ((num = input.ReadTag()) != 0U)
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 10:
                         this.InteractionId = input.ReadString();
@@ -387,21 +387,21 @@ namespace Service
 
                 public override int GetHashCode()
                 {
-                    int num = 1;
+                    int hash = 1;
                     // A false flag is left out of the hash, in line with WriteTo, which never
                     // writes false.
                     if (this.ThumbsUp)
-                        num ^= this.ThumbsUp.GetHashCode();
+                        hash ^= this.ThumbsUp.GetHashCode();
                     if (this.FeedbackText.Length != 0)
-                        num ^= this.FeedbackText.GetHashCode();
+                        hash ^= this.FeedbackText.GetHashCode();
                     // The tag list is always folded in. An empty list still hashes the same in
                     // equal instances.
-                    int hashCode = num ^ this.tags_.GetHashCode();
+                    hash ^= this.tags_.GetHashCode();
                     if (this.IsTestCase)
-                        hashCode ^= this.IsTestCase.GetHashCode();
+                        hash ^= this.IsTestCase.GetHashCode();
                     if (this._unknownFields != null)
-                        hashCode ^= this._unknownFields.GetHashCode();
-                    return hashCode;
+                        hash ^= this._unknownFields.GetHashCode();
+                    return hash;
                 }
 
                 public override string ToString()
@@ -436,19 +436,19 @@ namespace Service
 
                 public int CalculateSize()
                 {
-                    int num1 = 0;
+                    int size = 0;
                     // A true bool costs 2 bytes: one tag byte plus one varint byte.
                     if (this.ThumbsUp)
-                        num1 += 2;
+                        size += 2;
                     if (this.FeedbackText.Length != 0)
-                        num1 += 1 + CodedOutputStream.ComputeStringSize(this.FeedbackText);
+                        size += 1 + CodedOutputStream.ComputeStringSize(this.FeedbackText);
                     // The codec size includes one tag byte and a length prefix for every entry.
-                    int num2 = num1 + this.tags_.CalculateSize(FeedbackRequest.Types.Feedback._repeated_tags_codec);
+                    size += this.tags_.CalculateSize(FeedbackRequest.Types.Feedback._repeated_tags_codec);
                     if (this.IsTestCase)
-                        num2 += 2;
+                        size += 2;
                     if (this._unknownFields != null)
-                        num2 += this._unknownFields.CalculateSize();
-                    return num2;
+                        size += this._unknownFields.CalculateSize();
+                    return size;
                 }
 
                 public void MergeFrom(FeedbackRequest.Types.Feedback other)
@@ -470,10 +470,10 @@ namespace Service
 
                 public void MergeFrom(CodedInputStream input)
                 {
-                    uint num;
-                    while ((num = input.ReadTag()) != 0U)
+                    uint tag;
+                    while ((tag = input.ReadTag()) != 0U)
                     {
-                        switch (num)
+                        switch (tag)
                         {
                             case 8:
                                 this.ThumbsUp = input.ReadBool();
@@ -561,12 +561,12 @@ namespace Service
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.FeedbackResponse_.Length != 0)
-                num ^= this.FeedbackResponse_.GetHashCode();
+                hash ^= this.FeedbackResponse_.GetHashCode();
             if (this._unknownFields != null)
-                num ^= this._unknownFields.GetHashCode();
-            return num;
+                hash ^= this._unknownFields.GetHashCode();
+            return hash;
         }
 
         public override string ToString()
@@ -589,12 +589,12 @@ namespace Service
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.FeedbackResponse_.Length != 0)
-                num += 1 + CodedOutputStream.ComputeStringSize(this.FeedbackResponse_);
+                size += 1 + CodedOutputStream.ComputeStringSize(this.FeedbackResponse_);
             if (this._unknownFields != null)
-                num += this._unknownFields.CalculateSize();
-            return num;
+                size += this._unknownFields.CalculateSize();
+            return size;
         }
 
         public void MergeFrom(FeedbackResponse other)
@@ -608,12 +608,12 @@ namespace Service
 
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
                 // Any tag other than 10, including field 1 sent with a different wire type, is
                 // kept as an unknown field.
-                if (num != 10U)
+                if (tag != 10U)
                     this._unknownFields = UnknownFieldSet.MergeFieldFrom(this._unknownFields, input);
                 else
                     this.FeedbackResponse_ = input.ReadString();
